@@ -43,7 +43,7 @@ namespace ObleTix.Views
                 {
                     UserDialogs.Instance.ShowLoading("Processing");
                     // Only Location is upper-cased; the other values are sent as stored.
-                    Uri requestUri = new Uri("http://192.168.17.90:44290/api/ProcessOutbound?Location=" + EscapeQueryValue(Globales.Global.Location.ToUpper()) + "&Store=" + EscapeQueryValue(Globales.Global.Store) + "&TotalCartons=" + EscapeQueryValue(Globales.Global.TotalCartons)+ "&BOL=" + EscapeQueryValue(Globales.Global.BOL)+ "&CartonQTY=" + EscapeQueryValue(txtCartonId.Text)+ "&Usuario=" + EscapeQueryValue(Globales.Global.Username));
+                    Uri requestUri = new Uri(Xamarin.Essentials.Preferences.Get("Server", "http://192.168.17.90:44290") + "/api/ProcessOutbound?Location=" + EscapeQueryValue(Globales.Global.Location.ToUpper()) + "&Store=" + EscapeQueryValue(Globales.Global.Store) + "&TotalCartons=" + EscapeQueryValue(Globales.Global.TotalCartons)+ "&BOL=" + EscapeQueryValue(Globales.Global.BOL)+ "&CartonQTY=" + EscapeQueryValue(txtCartonId.Text)+ "&Usuario=" + EscapeQueryValue(Globales.Global.Username));
                     var httpClient = new HttpClient();
                     var clientResponse = await httpClient.GetAsync(requestUri);
                     if (clientResponse.IsSuccessStatusCode)

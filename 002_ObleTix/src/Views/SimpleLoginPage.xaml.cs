@@ -34,7 +34,7 @@ namespace ObleTix.Views
                 try
                 {
                     UserDialogs.Instance.ShowLoading("Processing");
-                    Uri requestUri = new Uri("http://203.0.113.10:44290/api/UserAccess?Username=" + Uri.EscapeDataString(UsernameEntry.Text ?? "") + "&Pass=" + Uri.EscapeDataString(PasswordEntry.Text ?? "") + "");
+                    Uri requestUri = new Uri(Preferences.Get("Server", "http://203.0.113.10:44290") + "/api/UserAccess?Username=" + Uri.EscapeDataString(UsernameEntry.Text ?? "") + "&Pass=" + Uri.EscapeDataString(PasswordEntry.Text ?? "") + "");
                     HttpClient httpClient = new HttpClient();
                     HttpResponseMessage httpResponse = await httpClient.GetAsync(requestUri);
 
