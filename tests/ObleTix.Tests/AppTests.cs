@@ -1,6 +1,4 @@
-using System;
 using System.Linq;
-using System.Threading;
 using Android.App;
 using Android.OS;
 using ObleTix.Views;
@@ -16,32 +14,12 @@ namespace ObleTix.Tests
 
         public AppTests(OutboundServer server) => this.server = server;
 
-        // Forms.Init binds the UI thread to the calling thread, so each check runs on its own.
-        private static void OnUiThread(Action check)
-        {
-            Exception failure = null;
-            var thread = new Thread(() =>
-            {
-                try
-                {
-                    Forms.Init(new Activity(), new Bundle());
-                    check();
-                }
-                catch (Exception e)
-                {
-                    failure = e;
-                }
-            });
-            thread.Start();
-            thread.Join();
-            Assert.Null(failure);
-        }
-
         [Fact]
         public void App_has_the_theme_and_the_login_page()
         {
-            OnUiThread(() =>
+            Phone.OnOwnThread(() =>
             {
+                Forms.Init(new Activity(), new Bundle());
                 var app = new App();
                 Assert.IsType<SimpleLoginPage>(app.MainPage);
                 Assert.True(app.Resources.TryGetValue("PrimaryColor", out _));
@@ -52,8 +30,9 @@ namespace ObleTix.Tests
         [Fact]
         public void WalkthroughItemPage_shows_its_item()
         {
-            OnUiThread(() =>
+            Phone.OnOwnThread(() =>
             {
+                Forms.Init(new Activity(), new Bundle());
                 new App();
                 var page = new WalkthroughItemPage { BindingContext = new { ImagePath = "box.png", Header = "Scan", Content = "Scan each carton" } };
                 var views = ((StackLayout)page.Content).Children;
@@ -66,7 +45,7 @@ namespace ObleTix.Tests
         public void Start_shows_the_login_page()
         {
             var screen = Phone.Run(server, "");
-            Assert.Contains("== SimpleLoginPage ==\nCONTOSO\nOutbound Locations\n[1] Username: \n[2] Password: \n[3] Log-in", screen.Replace("\r", ""));
+            Assert.Contains("== SimpleLoginPage ==\nCONTOSO\nOutbound Locations\n[1] Username: \n[2] Password: \n[3] Log-in", screen);
         }
     }
 }

@@ -5,11 +5,6 @@ using Xunit;
 
 namespace ObleTix.Tests
 {
-    [CollectionDefinition("Server")]
-    public class ServerCollection : ICollectionFixture<OutboundServer>
-    {
-    }
-
     [Collection("Server")]
     public class LoginTests
     {

@@ -54,6 +54,11 @@ namespace ObleTix.Tests
         public void Dispose() => process.Kill();
     }
 
+    [CollectionDefinition("Server")]
+    public class ServerCollection : ICollectionFixture<OutboundServer>
+    {
+    }
+
     // The app started as the device does, with its preferences pointed at the server stand-in.
     public static class Phone
     {
@@ -67,12 +72,26 @@ namespace ObleTix.Tests
             var console = Console.Out;
             Console.SetIn(new StringReader(string.Join("\n", lines.Append("quit"))));
             Console.SetOut(screen);
+            try
+            {
+                OnOwnThread(AndroidDevice.Main);
+            }
+            finally
+            {
+                Console.SetOut(console);
+            }
+            return screen.ToString().Replace("\r", "");
+        }
+
+        // Forms.Init binds the UI thread to the thread that calls it, so each run has a thread of its own.
+        public static void OnOwnThread(Action run)
+        {
             Exception failure = null;
             var thread = new Thread(() =>
             {
                 try
                 {
-                    AndroidDevice.Main();
+                    run();
                 }
                 catch (Exception e)
                 {
@@ -81,9 +100,7 @@ namespace ObleTix.Tests
             });
             thread.Start();
             thread.Join();
-            Console.SetOut(console);
             Assert.Null(failure);
-            return screen.ToString();
         }
 
         public static string LastPage(string screen) => Regex.Matches(screen, "== (\\w+) ==").Last().Groups[1].Value;

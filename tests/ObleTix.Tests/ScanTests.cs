@@ -19,7 +19,7 @@ namespace ObleTix.Tests
         public void A_whole_round_stores_the_record_and_goes_back_to_ScanLocation()
         {
             var screen = Phone.Run(server, "clerk", ToCartonQTY.Concat(new[] { "2 5", "3", "OK" }).ToArray());
-            Assert.Contains("Loaction:\na1-b\nCustomer:\nACME\nTotal Cartons:\n12\nBOL:\n1234567", screen.Replace("\r", ""));
+            Assert.Contains("Loaction:\na1-b\nCustomer:\nACME\nTotal Cartons:\n12\nBOL:\n1234567", screen);
             Assert.Contains("!! SUCCESS: Outbound Location Saved [OK]", screen);
             Assert.Equal("ScanLocation", Phone.LastPage(screen));
             Assert.StartsWith("A1-B\tACME\t12\t1234567\t5\tclerk\t", File.ReadLines(server.RecordsFile).Last());
@@ -39,7 +39,7 @@ namespace ObleTix.Tests
         public void ScanCustomer_keeps_short_input_and_takes_letters_only()
         {
             var screen = Phone.Run(server, "clerk", "1 B2", "1 AC", "1 AC1", "OK");
-            Assert.Contains("[1] : AC\n", screen.Replace("\r", ""));
+            Assert.Contains("[1] : AC\n", screen);
             Assert.Contains("!! ERROR: Alpha Data Only [OK]", screen);
             Assert.Equal("ScanCostumer", Phone.LastPage(screen));
             Assert.Equal("ScanTotalCartons", Phone.LastPage(Phone.Run(server, "clerk", "1 B2", "1 Acme")));
@@ -61,7 +61,7 @@ namespace ObleTix.Tests
         public void ScanBOL_keeps_short_input_and_takes_seven_to_ten_digits()
         {
             var screen = Phone.Run(server, "clerk", "1 B2", "1 ACME", "1 12", "1 123456", "1 123456X", "OK");
-            Assert.Contains("[1] : 123456\n", screen.Replace("\r", ""));
+            Assert.Contains("[1] : 123456\n", screen);
             Assert.Contains("!! ERROR: Numeric Value Only [OK]", screen);
             Assert.Equal("ScanBOL", Phone.LastPage(screen));
             Assert.Equal("CartonQTY", Phone.LastPage(Phone.Run(server, "clerk", "1 B2", "1 ACME", "1 12", "1 1234567890")));
