@@ -47,14 +47,17 @@ namespace ObleTix.Tests
         }
 
         [Fact]
-        public void ScanTotalCartons_takes_up_to_four_digits_or_nothing()
+        public void ScanTotalCartons_takes_one_to_four_digits()
         {
             var screen = Phone.Run(server, "clerk", "1 B2", "1 ACME", "1 1x", "OK", "1 12345", "OK");
             Assert.Contains("!! ERROR: Numeric Value Only [OK]", screen);
             Assert.Contains("!! ERROR: 4 Digits Value Only [OK]", screen);
             Assert.Equal("ScanTotalCartons", Phone.LastPage(screen));
-            Assert.Equal("ScanBOL", Phone.LastPage(Phone.Run(server, "clerk", "1 B2", "1 ACME", "1")));
-            Assert.Equal("", Global.TotalCartons);
+            screen = Phone.Run(server, "clerk", "1 B2", "1 ACME", "1", "OK");
+            Assert.Contains("!! ERROR: Numeric Value Only [OK]", screen);
+            Assert.Equal("ScanTotalCartons", Phone.LastPage(screen));
+            Assert.Equal("ScanBOL", Phone.LastPage(Phone.Run(server, "clerk", "1 B2", "1 ACME", "1 0012")));
+            Assert.Equal("0012", Global.TotalCartons);
         }
 
         [Fact]

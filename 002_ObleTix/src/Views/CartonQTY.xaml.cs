@@ -44,8 +44,8 @@ namespace ObleTix.Views
                     UserDialogs.Instance.ShowLoading("Processing");
                     // Only Location is upper-cased; the other values are sent as stored.
                     Uri requestUri = new Uri(Xamarin.Essentials.Preferences.Get("Server", "http://192.168.17.90:44290") + "/api/ProcessOutbound?Location=" + EscapeQueryValue(Globales.Global.Location.ToUpper()) + "&Store=" + EscapeQueryValue(Globales.Global.Store) + "&TotalCartons=" + EscapeQueryValue(Globales.Global.TotalCartons)+ "&BOL=" + EscapeQueryValue(Globales.Global.BOL)+ "&CartonQTY=" + EscapeQueryValue(txtCartonId.Text)+ "&Usuario=" + EscapeQueryValue(Globales.Global.Username));
-                    var httpClient = new HttpClient();
-                    var clientResponse = await httpClient.GetAsync(requestUri);
+                    using (var httpClient = new HttpClient())
+                    using (var clientResponse = await httpClient.GetAsync(requestUri))
                     if (clientResponse.IsSuccessStatusCode)
                     {
                         // Braces, quotes and square brackets are stripped so a JSON string or
@@ -61,9 +61,12 @@ namespace ObleTix.Views
                             UserDialogs.Instance.HideLoading();
                             Application.Current.MainPage = new ScanLocation();
                         }
-                        // Independent of the OK test: a body containing neither word leaves the
-                        // loading dialog showing, and one containing both runs this branch after
-                        // navigation.
+                        else if (!cleanString.Contains("FAIL"))
+                        {
+                            UserDialogs.Instance.HideLoading();
+                        }
+                        // Independent of the OK test: a body containing both words runs this
+                        // branch after navigation.
                         if (cleanString.Contains("FAIL"))
                         {
                             UserDialogs.Instance.HideLoading();

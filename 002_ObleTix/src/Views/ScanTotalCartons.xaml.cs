@@ -27,9 +27,8 @@ namespace ObleTix.Views
         {
             if((txtCartonId.Text ?? "").Length <=4)
             { 
-                string regexPattern = @"^[0-9]*$";
-                // An empty or null entry also matches, because the pattern allows zero digits, so
-                // an empty count is stored and the app advances.
+                string regexPattern = @"^[0-9]+$";
+                // An empty or null entry does not match, so it gets the numeric-value alert.
                 bool match = Regex.Match(txtCartonId.Text ?? "", regexPattern, RegexOptions.IgnoreCase).Success;
             
                 if(match)

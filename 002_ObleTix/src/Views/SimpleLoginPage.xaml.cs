@@ -29,15 +29,14 @@ namespace ObleTix.Views
 
         async void SfButton_Clicked(object sender, EventArgs e)
         {
-            if(UsernameEntry.Text != "" && PasswordEntry.Text != "")
+            if(!string.IsNullOrEmpty(UsernameEntry.Text) && !string.IsNullOrEmpty(PasswordEntry.Text))
             {
                 try
                 {
                     UserDialogs.Instance.ShowLoading("Processing");
                     Uri requestUri = new Uri(Preferences.Get("Server", "http://203.0.113.10:44290") + "/api/UserAccess?Username=" + Uri.EscapeDataString(UsernameEntry.Text ?? "") + "&Pass=" + Uri.EscapeDataString(PasswordEntry.Text ?? "") + "");
-                    HttpClient httpClient = new HttpClient();
-                    HttpResponseMessage httpResponse = await httpClient.GetAsync(requestUri);
-
+                    using (HttpClient httpClient = new HttpClient())
+                    using (HttpResponseMessage httpResponse = await httpClient.GetAsync(requestUri))
                     if (httpResponse.IsSuccessStatusCode)
                     {
                         var contentStream = await httpResponse.Content.ReadAsStringAsync();
@@ -48,6 +47,10 @@ namespace ObleTix.Views
                             Preferences.Set("Usuario", UsernameEntry.Text);
                             UserDialogs.Instance.HideLoading();
                             Application.Current.MainPage = new ScanLocation();
+                        }
+                        else if (!contentAnswer.Contains("FAIL"))
+                        {
+                            UserDialogs.Instance.HideLoading();
                         }
                         if (contentAnswer.Contains("FAIL"))
                         {
