@@ -2,7 +2,6 @@
  * Code-behind that loads the light theme's XAML resource dictionary when an instance is
  * constructed.
  */
-using System.Xml.Serialization;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -28,10 +28,10 @@ namespace ObleTix.Views
             // 10 digits. Shorter input is ignored with no alert and stays in the field.
             if ((txtCartonId.Text ?? "").Length > 6)
             {
-                string contextReg = @"^[0-9]*$";
+                string regexPattern = @"^[0-9]*$";
 
                 // Check numeric
-                var regMatch = System.Text.RegularExpressions.Regex.Match(txtCartonId.Text, contextReg, System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+                var regMatch = System.Text.RegularExpressions.Regex.Match(txtCartonId.Text, regexPattern, System.Text.RegularExpressions.RegexOptions.IgnoreCase);
 
                 if (regMatch.Success)
                 {

@@ -28,10 +28,10 @@ namespace ObleTix.Views
             {
                 // The pattern accepts letters only, so spaces, digits and accented letters all
                 // fail.
-                string contextReg = @"^[a-zA-Z]*$";
+                string regexPattern = @"^[a-zA-Z]*$";
 
                 // Check Alpha
-                var regMatch = System.Text.RegularExpressions.Regex.Match(txtCartonId.Text, contextReg, System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+                var regMatch = System.Text.RegularExpressions.Regex.Match(txtCartonId.Text, regexPattern, System.Text.RegularExpressions.RegexOptions.IgnoreCase);
 
                 if (regMatch.Success)
                 {

@@ -2,7 +2,6 @@ using ObleTix.Globales;
 using System;
 using System.Text.RegularExpressions;
 using Xamarin.Forms;
-using Xamarin.Forms.Internals;
 using Xamarin.Forms.Xaml;
 
 namespace ObleTix.Views
@@ -34,7 +33,7 @@ namespace ObleTix.Views
                 if(match)
                 {
                     // The count is kept as text, at most four digits, and may keep leading zeros.
-                    Global.TotalCartons = txtCartonId .Text;
+                    Global.TotalCartons = txtCartonId.Text;
                     // Replacing MainPage instead of pushing leaves no back navigation to this
                     // screen.
                     Application.Current.MainPage = new ScanBOL();

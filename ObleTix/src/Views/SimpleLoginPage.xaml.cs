@@ -34,13 +34,12 @@ namespace ObleTix.Views
                 try
                 {
                     UserDialogs.Instance.ShowLoading("Processing");
-                    Uri requestUri = new Uri(Preferences.Get("Server", "http://203.0.113.10:44290") + "/api/UserAccess?Username=" + Uri.EscapeDataString(UsernameEntry.Text ?? "") + "&Pass=" + Uri.EscapeDataString(PasswordEntry.Text ?? "") + "");
+                    Uri requestUri = new Uri(Preferences.Get("Server", "http://203.0.113.10:44290") + "/api/UserAccess?Username=" + Uri.EscapeDataString(UsernameEntry.Text) + "&Pass=" + Uri.EscapeDataString(PasswordEntry.Text));
                     using (HttpClient httpClient = new HttpClient())
                     using (HttpResponseMessage httpResponse = await httpClient.GetAsync(requestUri))
                     if (httpResponse.IsSuccessStatusCode)
                     {
-                        var contentStream = await httpResponse.Content.ReadAsStringAsync();
-                        var contentAnswer = contentStream.Replace("{", "").Replace("}", "").Replace("\"", "").Replace("[", "").Replace("]", "");
+                        var contentAnswer = (await httpResponse.Content.ReadAsStringAsync()).Replace("{", "").Replace("}", "").Replace("\"", "").Replace("[", "").Replace("]", "");
                         if (contentAnswer.Contains("OK"))//si es ok loguea
                         {
                             Global.Username = UsernameEntry.Text;
@@ -66,7 +65,7 @@ namespace ObleTix.Views
                 catch (Exception ex)
                 {
                     UserDialogs.Instance.HideLoading();
-                    await DisplayAlert("ERROR", "" + ex.Message + "", "OK");
+                    await DisplayAlert("ERROR", ex.Message, "OK");
                 }
             }
             else
